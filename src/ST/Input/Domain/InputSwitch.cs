@@ -78,6 +78,13 @@ namespace ST.Input.Domain
         #endregion
     }
 
+    public interface IFieldInputSwitch
+    {
+        void EnableFieldInput();
+        void DisableFieldInput();
+        bool IsEnabled { get; }
+    }
+
     public interface IUIInputSwitch
     {
         void EnableUIInput();

@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using MELRERO.Input.Domain.Interface;
+using ST.Input.Domain.Interface;
 using UnityEngine;
 using UnityEngine.InputSystem;
 using Zenject;
@@ -87,7 +88,7 @@ public class InputMemoryEvensInitializer : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		IntPtr intPtr = default(IntPtr);
 		// Start takes no arguments, so the argument pointer stays zero.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr.ToPointer(), ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr.ToPointer(), out exc);
 		// A native exception comes back only through exc and is rethrown here as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -102,7 +103,7 @@ public class InputMemoryEvensInitializer : MonoBehaviour
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr.ToPointer(), ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr.ToPointer(), out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -52,7 +52,7 @@ public class RawInputMemory : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			IntPtr intPtr = default(IntPtr);
 			// Calls the native getter with no arguments instead of reading _onPress directly.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnPress_Public_get_IObservable_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr.ToPointer(), ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnPress_Public_get_IObservable_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr.ToPointer(), out exc);
 			// Any native exception is rethrown before the result is wrapped.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero result becomes null. Otherwise each call returns a new wrapper.
@@ -67,7 +67,7 @@ public class RawInputMemory : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr.ToPointer(), ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr.ToPointer(), out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -1,6 +1,7 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using MELRERO.Input.Domain.InputMemorySystem;
 using ST.Input.Domain.UseCase;
 
 namespace ST.Input.Domain.InputMemorySystem;
