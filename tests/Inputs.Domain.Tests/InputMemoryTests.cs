@@ -29,6 +29,19 @@ namespace Inputs.Domain.Tests
         }
 
         [Fact]
+        public void SetInputReachesTheObserversOfOnPress()
+        {
+            var memory = new RawInputMemory();
+            Host.Calls.Clear();
+            Il2CppRuntime.Call(memory.OnPress.Pointer, "Subscribe", Host.Observer("press", true));
+
+            memory.SetInput(true);
+            memory.SetInput(false);
+
+            Assert.Equal(new[] { "press.True", "press.False" }, Host.Calls);
+        }
+
+        [Fact]
         public void StartGivesEachActionAMemoryInItsMainInputEvents()
         {
             var asset = new InputActionAsset();

@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
+using ST.Input.Domain.UseCase;
 using UniRx;
 using static GameAssembly.Il2CppRuntime;
 
@@ -10,7 +11,7 @@ namespace ST.Input.Domain;
 /// The native side of ST.Inputs.Domain.dll: its classes, defined into the IL2CPP runtime when this
 /// assembly loads, under the names, fields and tokens that the proxies look up.
 /// </summary>
-internal static class STInputsDomainAssembly
+internal static unsafe class STInputsDomainAssembly
 {
 	private const string Assembly = "ST.Inputs.Domain.dll";
 
@@ -59,6 +60,8 @@ internal static class STInputsDomainAssembly
 
 		IntPtr inputTypeComparer = DefineClass(Assembly, "ST.Input.Domain.UseCase", "InputTypeComparer", IntPtr.Zero);
 		DefineMethod(inputTypeComparer, ".ctor", 100663345, (self, args) => { });
+		DefineMethod(inputTypeComparer, "Equals", 100663346, (self, args) => Box(*(InputType*)args[0] == *(InputType*)args[1]));
+		DefineMethod(inputTypeComparer, "GetHashCode", 100663347, (self, args) => Box((int)*(InputType*)args[0]));
 
 		DefineSimpleInputControllerList();
 

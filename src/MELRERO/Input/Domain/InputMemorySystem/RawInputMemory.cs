@@ -60,6 +60,18 @@ public class RawInputMemory : Il2CppSystem.Object
 		}
 	}
 
+	[CallerCount(0)]
+	public unsafe void SetInput(bool value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		// The bool goes across as a pointer to its value.
+		IntPtr* ptr = stackalloc IntPtr[1];
+		ptr[0] = (IntPtr)(&value);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetInput_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 897285, RefRangeEnd = 897287, XrefRangeStart = 897276, XrefRangeEnd = 897285, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe RawInputMemory()

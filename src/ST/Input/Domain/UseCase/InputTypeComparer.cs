@@ -36,5 +36,27 @@ public InputTypeComparer() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new
 }
 private static readonly System.IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_InputType_InputType_0;
 private static readonly System.IntPtr NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_InputType_0;
+/// <summary>
+/// Each value goes across as a pointer to it; the native result comes back boxed.
+/// </summary>
+[CallerCount(0)]
+public bool Equals(InputType x, InputType y){
+	System.IntPtr exc;
+	System.IntPtr* args = stackalloc System.IntPtr[2];
+	args[0] = (System.IntPtr)(&x);
+	args[1] = (System.IntPtr)(&y);
+	System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_InputType_InputType_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+	Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+	return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+}
+[CallerCount(0)]
+public int GetHashCode(InputType obj){
+	System.IntPtr exc;
+	System.IntPtr* args = stackalloc System.IntPtr[1];
+	args[0] = (System.IntPtr)(&obj);
+	System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_InputType_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+	Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+	return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+}
 }
 }
