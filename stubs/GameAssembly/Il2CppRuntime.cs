@@ -174,11 +174,16 @@ namespace GameAssembly
 		public static IntPtr Box<T>(T value) where T : unmanaged
 		{
 			IntPtr box = Allocate(BoxClass<T>.Pointer, IntPtr.Size + sizeof(T));
-			*(T*)(box + IntPtr.Size) = value;
+			*(T*)ValueOf(box) = value;
 			return box;
 		}
 
-		public static T Unbox<T>(IntPtr box) where T : unmanaged => *(T*)(box + IntPtr.Size);
+		public static T Unbox<T>(IntPtr box) where T : unmanaged => *(T*)ValueOf(box);
+
+		/// <summary>
+		/// The address of the value that a box holds, after its class slot.
+		/// </summary>
+		internal static IntPtr ValueOf(IntPtr box) => box + IntPtr.Size;
 
 		public static IntPtr NewString(string value)
 		{

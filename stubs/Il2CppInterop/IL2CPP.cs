@@ -32,7 +32,7 @@ namespace Il2CppInterop.Runtime
 
 		public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => Il2CppRuntime.VirtualMethod(obj, method);
 
-		public static IntPtr il2cpp_object_unbox(IntPtr obj) => obj + IntPtr.Size;
+		public static IntPtr il2cpp_object_unbox(IntPtr obj) => Il2CppRuntime.ValueOf(obj);
 
 		public static IntPtr ManagedStringToIl2Cpp(string str) => Il2CppRuntime.NewString(str);
 
