@@ -124,16 +124,8 @@ internal static unsafe class STInputsDomainAssembly
 			SetField(self, "_activeBaseInputEvents", args[0]);
 			return New(deletableToken, self, args[0]);
 		});
-		DefineMethod(list, "Deactivate", 100663354, (self, args) =>
-		{
-			SetBool(self, "_isActive", false);
-			Call(GetField(self, "_onInactive"), "OnNext", IL2CPP.il2cpp_object_unbox(Box(new Unit())));
-		});
-		DefineMethod(list, "Activate", 100663355, (self, args) =>
-		{
-			SetBool(self, "_isActive", true);
-			Call(GetField(self, "_onActive"), "OnNext", IL2CPP.il2cpp_object_unbox(Box(new Unit())));
-		});
+		DefineMethod(list, "Deactivate", 100663354, (self, args) => SetActive(self, false, "_onInactive"));
+		DefineMethod(list, "Activate", 100663355, (self, args) => SetActive(self, true, "_onActive"));
 		DefineMethod(list, "Dispose", 100663356, (self, args) => SetBool(self, "_isEnable", false));
 		DefineMethod(list, ".ctor", 100663357, (self, args) =>
 		{
@@ -193,6 +185,12 @@ internal static unsafe class STInputsDomainAssembly
 	private static void CallsOnField(IntPtr klass, string name, int token, string field)
 	{
 		DefineMethod(klass, name, token, (self, args) => Call(GetField(self, field), name));
+	}
+
+	private static void SetActive(IntPtr list, bool active, string subject)
+	{
+		SetBool(list, "_isActive", active);
+		Call(GetField(list, subject), "OnNext", IL2CPP.il2cpp_object_unbox(Box(new Unit())));
 	}
 
 	private static void SetInput(IntPtr inputMemoryEvent, bool value)
