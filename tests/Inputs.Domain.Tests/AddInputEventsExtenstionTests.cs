@@ -49,6 +49,8 @@ namespace Inputs.Domain.Tests
 
             IDisposable handle = target.Add(held, released, signals, signals);
             Assert.Equal(new IInputEvents[] { held, released }, target.Registered);
+            signals.Activate.OnNext(default);
+            Assert.Equal(new IInputEvents[] { held, released }, target.Registered);
             signals.Deactivate.OnNext(default);
             Assert.Empty(target.Registered);
             signals.Activate.OnNext(default);
@@ -57,6 +59,12 @@ namespace Inputs.Domain.Tests
             handle.Dispose();
             Assert.Empty(target.Registered);
             signals.Activate.OnNext(default);
+            Assert.Empty(target.Registered);
+
+            IDisposable heldOnly = target.Add(held, signals, signals);
+            signals.Activate.OnNext(default);
+            Assert.Equal(new IInputEvents[] { held }, target.Registered);
+            heldOnly.Dispose();
             Assert.Empty(target.Registered);
         }
 

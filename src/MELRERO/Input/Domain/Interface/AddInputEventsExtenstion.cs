@@ -11,9 +11,11 @@ namespace MELRERO.Input.Domain.Interface {
         public static IDisposable Add(this IAddInputEvents addInputEvents, IHeldButtonEvent heldButtonEvent, IReleasedButtonEvent relesedButtonEvent, IActivatable activatable, IDeactivatable deactivatable) {
             IDisposable disposable = addInputEvents.Add(heldButtonEvent);
             IDisposable disposable2 = addInputEvents.Add(relesedButtonEvent);
-            // Re-registers on every activation and overwrites the stored handles, so the outer
-            // Dispose only removes the latest registration.
+            // Re-registers on every activation, removing the current registrations first, so the
+            // outer Dispose removes all that remain.
             IDisposable disposable3 = activatable.ActivateObservable.Subscribe(delegate {
+                disposable.Dispose();
+                disposable2.Dispose();
                 disposable = addInputEvents.Add(heldButtonEvent);
                 disposable2 = addInputEvents.Add(relesedButtonEvent);
             });
@@ -43,6 +45,7 @@ namespace MELRERO.Input.Domain.Interface {
         public static IDisposable Add(this IAddInputEvents addInputEvents, IHeldButtonEvent heldButtonEvent, IActivatable activatable, IDeactivatable deactivatable) {
             IDisposable dis = addInputEvents.Add(heldButtonEvent);
             IDisposable act = activatable.ActivateObservable.Subscribe(delegate {
+                dis.Dispose();
                 dis = addInputEvents.Add(heldButtonEvent);
             });
             IDisposable dis2 = deactivatable.DeactivateObservable.Subscribe(delegate {
