@@ -29,14 +29,14 @@ public class InputMemoryEvent : Il2CppSystem.Object
     {
         // The runtime reports a thrown exception through this out value rather than unwinding, so
         // it is checked right after the call.
-        nint result = default(nint);
+        nint exc;
         // A single argument slot holding the native pointer of inputMemory; a null wrapper is
         // passed as a zero pointer.
         nint* ptr = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(inputMemory) };
         // Runs the native constructor on the object just allocated by the chained this(...) call,
         // so the wrapper and native state are set up together.
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_RawInputMemory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
-        Il2CppException.RaiseExceptionIfNecessary(result);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_RawInputMemory_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
@@ -46,11 +46,10 @@ public class InputMemoryEvent : Il2CppSystem.Object
         // Throws early if this wrapper no longer points at a native object, before any runtime
         // call is made.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint result = default(nint);
+        nint exc;
         // No arguments, so a null argument array is passed.
-        void** args = null;
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CallHeldButtonEvent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out result);
-        Il2CppException.RaiseExceptionIfNecessary(result);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CallHeldButtonEvent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
@@ -58,10 +57,9 @@ public class InputMemoryEvent : Il2CppSystem.Object
     public virtual unsafe void CallReleasedButtonEvent()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint result = default(nint);
-        void** args = null;
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CallReleasedButtonEvent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out result);
-        Il2CppException.RaiseExceptionIfNecessary(result);
+        nint exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CallReleasedButtonEvent_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
@@ -69,10 +67,9 @@ public class InputMemoryEvent : Il2CppSystem.Object
     public virtual unsafe void Deactivate()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint result = default(nint);
-        void** args = null;
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deactivate_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out result);
-        Il2CppException.RaiseExceptionIfNecessary(result);
+        nint exc;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deactivate_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     static InputMemoryEvent()
@@ -104,32 +101,16 @@ public class InputMemoryEvent : Il2CppSystem.Object
     {
         get
         {
-            RawInputMemory result2;
-            unsafe
-            {
-                nint result = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                nint num = *(nint*)(result + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__inputMemory));
-                RawInputMemory result3;
-                // A zero native pointer maps to null instead of a wrapper around nothing.
-                if (num == 0)
-                {
-                    result3 = null;
-                }
-                else
-                {
-                    RawInputMemory rawInputMemory = new RawInputMemory(num);
-                    result3 = rawInputMemory;
-                }
-                result2 = result3;
-            }
-            return result2;
+            nint num = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__inputMemory));
+            // A zero native pointer maps to null instead of a wrapper around nothing.
+            return (num == 0) ? null : new RawInputMemory(num);
         }
         set
         {
-            nint result = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stores go through the GC write barrier so the native collector sees the new
             // reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(result, (nint)((byte*)result + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__inputMemory)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__inputMemory), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }
