@@ -36,10 +36,10 @@ public class InputMemoryEvensInitializer : MonoBehaviour
 			// The field address is the object's base pointer plus the offset the runtime reports,
 			// so no layout is hard-coded here.
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__mainInputContainer);
-			IntPtr intPtr = *(IntPtr*)(void*)num;
+			IntPtr intPtr = *(IntPtr*)num;
 			// A zero slot reads as null. Otherwise every read builds a fresh wrapper, so two reads
 			// point at the same native object but are not reference-equal.
-			return (intPtr == (IntPtr)0) ? null : new IMainInputContainer(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : new IMainInputContainer(intPtr);
 		}
 		set
 		{
@@ -55,8 +55,8 @@ public class InputMemoryEvensInitializer : MonoBehaviour
 		get
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__diContainer);
-			IntPtr intPtr = *(IntPtr*)(void*)num;
-			return (intPtr == (IntPtr)0) ? null : new DiContainer(intPtr);
+			IntPtr intPtr = *(IntPtr*)num;
+			return (intPtr == IntPtr.Zero) ? null : new DiContainer(intPtr);
 		}
 		set
 		{
@@ -70,8 +70,8 @@ public class InputMemoryEvensInitializer : MonoBehaviour
 		get
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__inputActionAsset);
-			IntPtr intPtr = *(IntPtr*)(void*)num;
-			return (intPtr == (IntPtr)0) ? null : new InputActionAsset(intPtr);
+			IntPtr intPtr = *(IntPtr*)num;
+			return (intPtr == IntPtr.Zero) ? null : new InputActionAsset(intPtr);
 		}
 		set
 		{
@@ -85,10 +85,9 @@ public class InputMemoryEvensInitializer : MonoBehaviour
 	public unsafe void Start()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exc;
 		// Start takes no arguments, so the argument pointer stays zero.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr.ToPointer(), out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// A native exception comes back only through exc and is rethrown here as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -101,9 +100,8 @@ public class InputMemoryEvensInitializer : MonoBehaviour
 	public unsafe InputMemoryEvensInitializer()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputMemoryEvensInitializer>.NativeClassPtr))
 	{
-		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr.ToPointer(), out exc);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

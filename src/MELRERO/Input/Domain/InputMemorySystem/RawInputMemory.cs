@@ -29,10 +29,10 @@ public class RawInputMemory : Il2CppSystem.Object
 		get
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__onPress);
-			IntPtr intPtr = *(IntPtr*)(void*)ptr;
+			IntPtr intPtr = *(IntPtr*)ptr;
 			// A zero slot gives null. Otherwise each read wraps the same native subject in a new
 			// Subject.
-			return (intPtr == (IntPtr)0) ? null : new Subject<bool>(intPtr);
+			return (intPtr == IntPtr.Zero) ? null : new Subject<bool>(intPtr);
 		}
 		set
 		{
@@ -49,14 +49,13 @@ public class RawInputMemory : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr exc;
 			// Calls the native getter with no arguments instead of reading _onPress directly.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnPress_Public_get_IObservable_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr.ToPointer(), out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnPress_Public_get_IObservable_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// Any native exception is rethrown before the result is wrapped.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero result becomes null. Otherwise each call returns a new wrapper.
-			return (intPtr2 == (IntPtr)0) ? null : new Il2CppSystem.IObservable<bool>(intPtr2);
+			return (result == IntPtr.Zero) ? null : new Il2CppSystem.IObservable<bool>(result);
 		}
 	}
 
@@ -64,11 +63,11 @@ public class RawInputMemory : Il2CppSystem.Object
 	public unsafe void SetInput(bool value)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc = default(IntPtr);
+		IntPtr exc;
 		// The bool goes across as a pointer to its value.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		ptr[0] = (IntPtr)(&value);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetInput_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetInput_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -77,9 +76,8 @@ public class RawInputMemory : Il2CppSystem.Object
 	public unsafe RawInputMemory()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RawInputMemory>.NativeClassPtr))
 	{
-		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr.ToPointer(), out exc);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
