@@ -19,9 +19,8 @@ public class BaseInputEvents : MonoBehaviour
         // subclass's override runs instead of the base entry.
         var il2cpp_method_pointer = IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_CallHeldButtonEvent_Public_Abstract_Virtual_New_Void_0);
         IntPtr exc = default;
-        IntPtr* intPtr = null;
         // The methods take no arguments, so a null argument array is passed.
-        IL2CPP.il2cpp_runtime_invoke(il2cpp_method_pointer, this.Pointer, ((void**)intPtr), out exc);
+        IL2CPP.il2cpp_runtime_invoke(il2cpp_method_pointer, this.Pointer, null, out exc);
         // A native exception only comes back through exc; without this check it would be silently
         // lost instead of thrown as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -32,8 +31,7 @@ public class BaseInputEvents : MonoBehaviour
     {
         var il2cpp_method_pointer = IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_CallReleasedButtonEvent_Public_Abstract_Virtual_New_Void_0);
         IntPtr exc = default;
-        IntPtr* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(il2cpp_method_pointer, this.Pointer, ((void**)intPtr), out exc);
+        IL2CPP.il2cpp_runtime_invoke(il2cpp_method_pointer, this.Pointer, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -42,8 +40,7 @@ public class BaseInputEvents : MonoBehaviour
     {
         var il2cpp_method_pointer = IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Activate_Public_Abstract_Virtual_New_Void_0);
         IntPtr exc = default;
-        IntPtr* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(il2cpp_method_pointer, this.Pointer, ((void**)intPtr), out exc);
+        IL2CPP.il2cpp_runtime_invoke(il2cpp_method_pointer, this.Pointer, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -52,8 +49,7 @@ public class BaseInputEvents : MonoBehaviour
     {
         var il2cpp_method_pointer = IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Deactivate_Public_Abstract_Virtual_New_Void_0);
         IntPtr exc = default;
-        IntPtr* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(il2cpp_method_pointer, this.Pointer, ((void**)intPtr), out exc);
+        IL2CPP.il2cpp_runtime_invoke(il2cpp_method_pointer, this.Pointer, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -67,8 +63,7 @@ public class BaseInputEvents : MonoBehaviour
     {
         var il2cpp_method_pointer = NativeMethodInfoPtr__ctor_Protected_Void_0;
         IntPtr exc = default;
-        IntPtr* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(il2cpp_method_pointer, this.Pointer, ((void**)intPtr), out exc);
+        IL2CPP.il2cpp_runtime_invoke(il2cpp_method_pointer, this.Pointer, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

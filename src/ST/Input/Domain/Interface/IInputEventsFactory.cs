@@ -25,12 +25,11 @@ namespace ST.Input.Domain.Interface
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(diContainer);
 			// Resolves the override on the actual native object first, so an implementing class's
 			// Create runs rather than the abstract slot.
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IInputEventsFactory.NativeMethodInfoPtr_Create_Public_Abstract_Virtual_New_IInputEvents_DiContainer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr code);
-			Il2CppException.RaiseExceptionIfNecessary(code);
-			IntPtr intPtr = ptr;
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IInputEventsFactory.NativeMethodInfoPtr_Create_Public_Abstract_Virtual_New_IInputEvents_DiContainer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A native null result becomes a managed null instead of a proxy around a zero
 			// pointer.
-			return (intPtr == 0) ? null : new IInputEvents(intPtr);
+			return (ptr == 0) ? null : new IInputEvents(ptr);
 		}
 
 		static IInputEventsFactory()

@@ -23,13 +23,12 @@ namespace ST.Input.Domain.Interface
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(inputTypeName);
 			// Dispatch is virtual, so the implementing container decides what a given name
 			// returns.
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IMainInputContainer.NativeMethodInfoPtr_GetMainInputEvents_Public_Abstract_Virtual_New_IAddInputEvents_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr code);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IMainInputContainer.NativeMethodInfoPtr_GetMainInputEvents_Public_Abstract_Virtual_New_IAddInputEvents_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
 			// Any exception thrown natively is rethrown here as a managed exception, so the
 			// pointer below is only read on success.
-			Il2CppException.RaiseExceptionIfNecessary(code);
-			IntPtr intPtr = ptr;
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Callers must handle null when no event set exists for the name.
-			return (intPtr == 0) ? null : new IAddInputEvents(intPtr);
+			return (ptr == 0) ? null : new IAddInputEvents(ptr);
 		}
 
 		static IMainInputContainer()

@@ -19,9 +19,9 @@ namespace ST.Input.Domain.Interface
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The method takes no arguments, so null is passed for the argument array.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IReleasedButtonEvent.NativeMethodInfoPtr_CallReleasedButtonEvent_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr code);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IReleasedButtonEvent.NativeMethodInfoPtr_CallReleasedButtonEvent_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
 			// A failure inside the event handlers surfaces here as a managed exception.
-			Il2CppException.RaiseExceptionIfNecessary(code);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		static IReleasedButtonEvent()

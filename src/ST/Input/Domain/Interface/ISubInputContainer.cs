@@ -33,10 +33,9 @@ namespace ST.Input.Domain.Interface
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(inputName);
 			// Virtual lookup means an implementing class may return null for an unknown name,
 			// shown below as a managed null.
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISubInputContainer.NativeMethodInfoPtr_GetSubInputEvents_Public_Abstract_Virtual_New_IAddInputEvents_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr code);
-			Il2CppException.RaiseExceptionIfNecessary(code);
-			IntPtr intPtr = ptr;
-			return (intPtr == 0) ? null : new IAddInputEvents(intPtr);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISubInputContainer.NativeMethodInfoPtr_GetSubInputEvents_Public_Abstract_Virtual_New_IAddInputEvents_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return (ptr == 0) ? null : new IAddInputEvents(ptr);
 		}
 
 		[CallerCount(0)]
@@ -50,12 +49,11 @@ namespace ST.Input.Domain.Interface
 			// A null inputEvents is passed through as a zero pointer rather than being rejected
 			// here.
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(inputEvents);
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISubInputContainer.NativeMethodInfoPtr_AddInputEvents_Public_Virtual_New_IDisposable_String_IInputEvents_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr code);
-			Il2CppException.RaiseExceptionIfNecessary(code);
-			IntPtr intPtr = ptr;
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISubInputContainer.NativeMethodInfoPtr_AddInputEvents_Public_Virtual_New_IDisposable_String_IInputEvents_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The returned disposable is the caller's handle to the registration; a null result
 			// means nothing was returned to undo.
-			return (intPtr == 0) ? null : new Il2CppSystem.IDisposable(intPtr);
+			return (ptr == 0) ? null : new Il2CppSystem.IDisposable(ptr);
 		}
 
 		[CallerCount(0)]
@@ -64,16 +62,16 @@ namespace ST.Input.Domain.Interface
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Disable and Enable take no arguments and only forward to the native implementation;
 			// any state they change lives on the native side.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISubInputContainer.NativeMethodInfoPtr_Disable_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr code);
-			Il2CppException.RaiseExceptionIfNecessary(code);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISubInputContainer.NativeMethodInfoPtr_Disable_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
 		public unsafe virtual void Enable()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISubInputContainer.NativeMethodInfoPtr_Enable_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr code);
-			Il2CppException.RaiseExceptionIfNecessary(code);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISubInputContainer.NativeMethodInfoPtr_Enable_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		static ISubInputContainer()
