@@ -134,21 +134,21 @@ public class InputEvents : Il2CppSystem.Object
 	/// </summary>
 	static InputEvents()
 	{
-		Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEvents>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("ST.Inputs.Domain.dll", "ST.Input.Domain", "InputEvents");
+		Il2CppClassPointerStore<InputEvents>.NativeClassPtr = IL2CPP.GetIl2CppClass("ST.Inputs.Domain.dll", "ST.Input.Domain", "InputEvents");
 		// The class is initialized before fields and methods are looked up, so its static state
 		// exists before the first native call.
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEvents>.NativeClassPtr);
-		InputEvents.NativeFieldInfoPtr_activatable = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEvents>.NativeClassPtr, "activatable");
-		InputEvents.NativeFieldInfoPtr_deactivatable = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEvents>.NativeClassPtr, "deactivatable");
-		InputEvents.NativeFieldInfoPtr_heldButtonEvent = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEvents>.NativeClassPtr, "heldButtonEvent");
-		InputEvents.NativeFieldInfoPtr_releasedButtonEvent = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEvents>.NativeClassPtr, "releasedButtonEvent");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputEvents>.NativeClassPtr);
+		NativeFieldInfoPtr_activatable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputEvents>.NativeClassPtr, "activatable");
+		NativeFieldInfoPtr_deactivatable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputEvents>.NativeClassPtr, "deactivatable");
+		NativeFieldInfoPtr_heldButtonEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputEvents>.NativeClassPtr, "heldButtonEvent");
+		NativeFieldInfoPtr_releasedButtonEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputEvents>.NativeClassPtr, "releasedButtonEvent");
 		// Methods are found by metadata token, so these numbers must match the native assembly
 		// this code is loaded against.
-		InputEvents.NativeMethodInfoPtr__ctor_Public_Void_IActivatable_IDeactivatable_IHeldButtonEvent_IReleasedButtonEvent_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEvents>.NativeClassPtr, 100663312);
-		InputEvents.NativeMethodInfoPtr_Activate_Public_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEvents>.NativeClassPtr, 100663313);
-		InputEvents.NativeMethodInfoPtr_CallHeldButtonEvent_Public_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEvents>.NativeClassPtr, 100663314);
-		InputEvents.NativeMethodInfoPtr_CallReleasedButtonEvent_Public_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEvents>.NativeClassPtr, 100663315);
-		InputEvents.NativeMethodInfoPtr_Deactivate_Public_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputEvents>.NativeClassPtr, 100663316);
+		NativeMethodInfoPtr__ctor_Public_Void_IActivatable_IDeactivatable_IHeldButtonEvent_IReleasedButtonEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputEvents>.NativeClassPtr, 100663312);
+		NativeMethodInfoPtr_Activate_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputEvents>.NativeClassPtr, 100663313);
+		NativeMethodInfoPtr_CallHeldButtonEvent_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputEvents>.NativeClassPtr, 100663314);
+		NativeMethodInfoPtr_CallReleasedButtonEvent_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputEvents>.NativeClassPtr, 100663315);
+		NativeMethodInfoPtr_Deactivate_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputEvents>.NativeClassPtr, 100663316);
 	}
 
 	/// <summary>

@@ -29,8 +29,7 @@ private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 [CachedScanResults(RefRangeStart = 725, RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 public InputTypeComparer() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ST.Input.Domain.UseCase.InputTypeComparer>.NativeClassPtr)){
 	System.IntPtr exc;
-	void** ret = null;
-	System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ret, out exc);
+	Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 	// A native exception from the constructor is rethrown here as a managed exception.
 	Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 }
