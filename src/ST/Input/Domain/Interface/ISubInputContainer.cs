@@ -15,14 +15,14 @@ namespace ST.Input.Domain.Interface
 	{
 		private static readonly nint NativeMethodInfoPtr_GetSubInputEvents_Public_Abstract_Virtual_New_IAddInputEvents_String_0;
 
-		private static readonly nint NativeMethodInfoPtr_AddInputEvents_Public_Virtual_New_IDisposable_String_IInputEvents_0;
-
-		private static readonly nint NativeMethodInfoPtr_Disable_Public_Abstract_Virtual_New_Void_0;
-
 		/// <summary>
 		/// Unlike the other three method slots, AddInputEvents is virtual but not abstract, so a
 		/// base implementation exists natively.
 		/// </summary>
+		private static readonly nint NativeMethodInfoPtr_AddInputEvents_Public_Virtual_New_IDisposable_String_IInputEvents_0;
+
+		private static readonly nint NativeMethodInfoPtr_Disable_Public_Abstract_Virtual_New_Void_0;
+
 		private static readonly nint NativeMethodInfoPtr_Enable_Public_Abstract_Virtual_New_Void_0;
 
 		[CallerCount(0)]
