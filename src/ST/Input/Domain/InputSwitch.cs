@@ -58,14 +58,14 @@ namespace ST.Input.Domain
 
         public void EnableUIInput()
         {
-            var field = _inputActionAsset.FindActionMap(UI_NAME,true);
-            field?.Enable();
+            var ui = _inputActionAsset.FindActionMap(UI_NAME,true);
+            ui?.Enable();
         }
 
         public void DisableUIInput()
         {
-            var field = _inputActionAsset.FindActionMap(UI_NAME,true);
-            field?.Disable();
+            var ui = _inputActionAsset.FindActionMap(UI_NAME,true);
+            ui?.Disable();
         }
 
         bool IUIInputSwitch.IsEnabled

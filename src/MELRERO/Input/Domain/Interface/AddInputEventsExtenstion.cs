@@ -13,7 +13,7 @@ namespace MELRERO.Input.Domain.Interface {
             IDisposable disposable2 = addInputEvents.Add(relesedButtonEvent);
             // Re-registers on every activation, removing the current registrations first, so the
             // outer Dispose removes all that remain.
-            IDisposable disposable3 = activatable.ActivateObservable.Subscribe(delegate {
+            IDisposable act = activatable.ActivateObservable.Subscribe(delegate {
                 disposable.Dispose();
                 disposable2.Dispose();
                 disposable = addInputEvents.Add(heldButtonEvent);
@@ -21,7 +21,7 @@ namespace MELRERO.Input.Domain.Interface {
             });
             // Deactivation removes the current registrations but leaves both subscriptions alive,
             // so a later activation registers again.
-            IDisposable disposable4 = deactivatable.DeactivateObservable.Subscribe(delegate {
+            IDisposable deact = deactivatable.DeactivateObservable.Subscribe(delegate {
                 if (disposable != null) {
                     disposable.Dispose();
                 }
@@ -34,8 +34,8 @@ namespace MELRERO.Input.Domain.Interface {
             return Disposable.Create(delegate {
                 disposable.Dispose();
                 disposable2.Dispose();
-                disposable3.Dispose();
-                disposable4.Dispose();
+                act.Dispose();
+                deact.Dispose();
             });
         }
 
@@ -48,7 +48,7 @@ namespace MELRERO.Input.Domain.Interface {
                 dis.Dispose();
                 dis = addInputEvents.Add(heldButtonEvent);
             });
-            IDisposable dis2 = deactivatable.DeactivateObservable.Subscribe(delegate {
+            IDisposable deact = deactivatable.DeactivateObservable.Subscribe(delegate {
                 if (dis != null) {
                     dis.Dispose();
                 }
@@ -57,7 +57,7 @@ namespace MELRERO.Input.Domain.Interface {
             return Disposable.Create(delegate {
                 dis.Dispose();
                 act.Dispose();
-                dis2.Dispose();
+                deact.Dispose();
             });
         }
 
